@@ -2,6 +2,9 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class bord : MonoBehaviour {
+	public int type;
+	Camera cam;
+
  void Start () {
 		cam = GameObject.FindGameObjectWithTag ("MainCamera").camera;
 		
