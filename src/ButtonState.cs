@@ -60,7 +60,7 @@ public class ButtonState : MonoBehaviour {
         }
         if (sender_object == "continue_button")
         {
-            Destroy(GameObject.FindGameObjectWithTag("pause_menu").gameObject);
+            Destroy(GameObject.FindGameObjectWithTag("pause_menu"));
             Time.timeScale = 1;
         }
         if (sender_object == "level_button")

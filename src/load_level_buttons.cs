@@ -10,7 +10,7 @@ public class load_level_buttons : MonoBehaviour {
 		// Unlocks levels 1 through the saved one inclusive, e.g. 3 unlocks Level1 to Level3; each
 		// LevelN must exist.
 		for (int i = 1; i <= GlobalValues.current_level; i++) {
-            GameObject.Find("Level" + i).gameObject.GetComponent<BoxCollider>().enabled=true;
+            GameObject.Find("Level" + i).GetComponent<BoxCollider>().enabled=true;
             DestroyObject(GameObject.Find("Lock" + i));
 		}
 	}

@@ -19,7 +19,6 @@ namespace UnityEngine {
 		List<Component> components = new List<Component>();
 		public string tag;
 		public Transform transform = new Transform();
-		public GameObject gameObject => this;
 		public Camera camera => GetComponent<Camera>();
 		public GameObject (string name) {
 			this.name = name;
