@@ -1,7 +1,6 @@
 using UnityEngine;
 
 public class load_level_buttons : MonoBehaviour {
-	private int i;
 
 	// Use this for initialization
 	void Start () {
