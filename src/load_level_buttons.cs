@@ -1,7 +1,6 @@
 using UnityEngine;
 
 public class load_level_buttons : MonoBehaviour {
-
 	// Use this for initialization
 	void Start () {
         GlobalValues.current_level = PlayerPrefs.GetInt("current_level", 1);
